@@ -88,6 +88,9 @@ namespace PosPrintTemplate.Template
             // InitializeComponent must run before databind, because the labels and table cells it
             // fills are only created there.
             InitializeComponent();
+            header = PosPrintTemplate.BLL.DbBLL.getOrderHeader(orderId);
+            items = PosPrintTemplate.BLL.DbBLL.getOrderItems(orderId);
+            payment = PosPrintTemplate.BLL.DbBLL.getOrderPayments(orderId);
             databind();
         }
 
@@ -101,7 +104,7 @@ namespace PosPrintTemplate.Template
             {
                 // Only the first header row is used; any further rows are ignored.
                 lblStore.Text = header[0].STORE_NAME;
-                lblSaleUser.Text = header[0].STORE_NAME;
+                lblSaleUser.Text = header[0].SALE_USER_NAME;
                 lblScaleId.Text = header[0].SCALE_ID;
                 // A null count prints "0" without decimals, while a present count always prints
                 // two decimals, e.g. 3 prints as "3.00".

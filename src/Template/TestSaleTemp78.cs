@@ -1,0 +1,75 @@
+namespace PosPrintTemplate.Template
+{
+    using DevExpress.XtraReports.UI;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Drawing.Printing;
+
+    /// <summary>
+    /// 打印测试小票，78 mm
+    /// </summary>
+    public class TestSaleTemp78 : XtraReport
+    {
+        private TopMarginBand TopMargin;
+        private PageHeaderBand PageHeader;
+        private BottomMarginBand BottomMargin;
+        private XRLabel lblTital;
+        private XRLabel xrLabel1;
+        private XRLabel lblPageFooterMessage;
+
+        public TestSaleTemp78()
+        {
+            this.InitializeComponent();
+            this.lblTital.Text = Run.printTitle;
+            this.xrLabel1.Text = Run.print;
+            this.lblPageFooterMessage.Text = Run.printAdMessage;
+        }
+
+        private void InitializeComponent()
+        {
+            this.TopMargin = new TopMarginBand();
+            this.PageHeader = new PageHeaderBand();
+            this.BottomMargin = new BottomMarginBand();
+            this.lblTital = new XRLabel();
+            this.xrLabel1 = new XRLabel();
+            this.lblPageFooterMessage = new XRLabel();
+            ((ISupportInitialize)this).BeginInit();
+            this.TopMargin.Controls.AddRange(new XRControl[] { this.lblTital });
+            this.TopMargin.Dpi = 254f;
+            this.TopMargin.HeightF = 168f;
+            this.lblTital.Dpi = 254f;
+            this.lblTital.Font = new Font("宋体", 13f);
+            this.lblTital.LocationFloat = new DevExpress.Utils.PointFloat(0f, 100f);
+            this.lblTital.Multiline = true;
+            this.lblTital.SizeF = new SizeF(790f, 65f);
+            this.lblTital.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+            this.PageHeader.Controls.AddRange(new XRControl[] { this.xrLabel1, this.lblPageFooterMessage });
+            this.PageHeader.Dpi = 254f;
+            this.PageHeader.HeightF = 965f;
+            this.xrLabel1.CanShrink = true;
+            this.xrLabel1.Dpi = 254f;
+            this.xrLabel1.Font = new Font("宋体", 10f);
+            this.xrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(50f, 0f);
+            this.xrLabel1.Multiline = true;
+            this.xrLabel1.SizeF = new SizeF(700f, 900f);
+            this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.lblPageFooterMessage.CanShrink = true;
+            this.lblPageFooterMessage.Dpi = 254f;
+            this.lblPageFooterMessage.Font = new Font("宋体", 10f);
+            this.lblPageFooterMessage.LocationFloat = new DevExpress.Utils.PointFloat(50f, 900f);
+            this.lblPageFooterMessage.Multiline = true;
+            this.lblPageFooterMessage.SizeF = new SizeF(700f, 65f);
+            this.lblPageFooterMessage.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
+            this.BottomMargin.Dpi = 254f;
+            this.BottomMargin.HeightF = 35f;
+            base.Bands.AddRange(new Band[] { this.TopMargin, this.PageHeader, this.BottomMargin });
+            base.Dpi = 254f;
+            base.Margins = new Margins(0, 0, 168, 35);
+            base.PageHeight = 9999999;
+            base.PageWidth = 790;
+            base.PaperKind = PaperKind.Custom;
+            base.ReportUnit = ReportUnit.TenthsOfAMillimeter;
+            ((ISupportInitialize)this).EndInit();
+        }
+    }
+}
