@@ -1,4 +1,6 @@
 using PosCommons.Model;
+using PosPrintTemplate.Model;
+using System.Collections.Generic;
 
 namespace PosPrintTemplate.BLL
 {
@@ -20,6 +22,30 @@ namespace PosPrintTemplate.BLL
             // The ref values are passed through, so the caller sees whatever DbDAL wrote before
             // success or failure.
             return dal.getPrintMessage(storeId, ref message,ref title,ref message1);
+        }
+
+        /// <summary>
+        /// 获取订单主体
+        /// </summary>
+        public static List<OrderHeaderModel> getOrderHeader(string orderId)
+        {
+            return new PosPrintTemplate.DLL.DbDAL().getOrderHeader(orderId);
+        }
+
+        /// <summary>
+        /// 获取订单明细
+        /// </summary>
+        public static List<OrderItemModel> getOrderItems(string orderId)
+        {
+            return new PosPrintTemplate.DLL.DbDAL().getOrderItems(orderId);
+        }
+
+        /// <summary>
+        /// 获取订单支付明细
+        /// </summary>
+        public static List<PaymentModel> getOrderPayments(string orderId)
+        {
+            return new PosPrintTemplate.DLL.DbDAL().getOrderPayments(orderId);
         }
     }
 }

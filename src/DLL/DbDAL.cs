@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using PosCommons.Model;
+using PosPrintTemplate.Model;
 namespace PosPrintTemplate.DLL
 {
     public class DbDAL
@@ -43,6 +46,52 @@ namespace PosPrintTemplate.DLL
                 returnModel.msg = ex.Message;
                 return returnModel;
             }
+        }
+
+        /// <summary>
+        /// 获取订单主体，门店名称取自 PRODUCT_STORE
+        /// </summary>
+        public List<OrderHeaderModel> getOrderHeader(string orderId)
+        {
+            return getOrderList<OrderHeaderModel>("SELECT h.*, s.STORE_NAME FROM ORDER_HEADER h LEFT JOIN PRODUCT_STORE s ON s.PRODUCT_STORE_ID = h.PRODUCT_STORE_ID WHERE h.ORDER_ID = @ORDER_ID", orderId);
+        }
+
+        /// <summary>
+        /// 获取订单明细，按 ORDER_ITEM_SEQ_ID 排序
+        /// </summary>
+        public List<OrderItemModel> getOrderItems(string orderId)
+        {
+            return getOrderList<OrderItemModel>("SELECT ORDER_ID, ORDER_ITEM_SEQ_ID, PRODUCT_ID, PRODUCT_NAME, QUANTITY, UNIT_REBATE AS REBATE_AMOUNT, UNIT_PRICE AS PRICE FROM ORDER_ITEM WHERE ORDER_ID = @ORDER_ID ORDER BY ORDER_ITEM_SEQ_ID", orderId);
+        }
+
+        /// <summary>
+        /// 获取订单支付明细
+        /// </summary>
+        public List<PaymentModel> getOrderPayments(string orderId)
+        {
+            return getOrderList<PaymentModel>("SELECT ORDER_ID, PAYMENT_METHOD_TYPE_ID, AMOUNT, PAYMENT_METHOD_TYPE_NAME FROM ORDER_PAYMENT WHERE ORDER_ID = @ORDER_ID ORDER BY PAYMENT_METHOD_TYPE_ID", orderId);
+        }
+
+        /// <summary>
+        /// Reads the rows of one order into models: each column fills the property of its name.
+        /// </summary>
+        private List<T> getOrderList<T>(string sql, string orderId) where T : new()
+        {
+            List<T> list = new List<T>();
+            Dictionary<string, Object> parameters = new Dictionary<string, Object> { { "ORDER_ID", orderId } };
+            foreach (Dictionary<string, Object> row in new PosCommons.Database.DataBase().getDictionaryList(sql, parameters))
+            {
+                T model = new T();
+                foreach (PropertyInfo property in typeof(T).GetProperties())
+                {
+                    if (property.CanWrite && row.ContainsKey(property.Name) && !(row[property.Name] is DBNull))
+                    {
+                        property.SetValue(model, Convert.ChangeType(row[property.Name], Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType), null);
+                    }
+                }
+                list.Add(model);
+            }
+            return list;
         }
     }
 }
