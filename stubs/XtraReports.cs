@@ -97,11 +97,39 @@ namespace DevExpress.XtraReports.UI
             return binding.FormatString == null ? Convert.ToString(value) : string.Format(binding.FormatString, value);
         }
 
-        /// <summary>The printed lines; an empty control prints none.</summary>
+        /// <summary>
+        /// The printed lines, wrapped at the control's width; an empty control prints none. A
+        /// column is half an em of the font (a point is 254/72 tenths of a millimetre), and a
+        /// full-width character takes two.
+        /// </summary>
         internal virtual IEnumerable<string> Lines(object row)
         {
             string text = TextFor(row);
-            return string.IsNullOrEmpty(text) ? new string[0] : text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
+            if (string.IsNullOrEmpty(text))
+            {
+                return new string[0];
+            }
+            int columns = Font == null ? int.MaxValue : Math.Max(2, (int)(SizeF.Width / (Font.SizeInPoints * 254f / 72f / 2f)));
+            return text.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None).SelectMany(line => Wrap(line, columns));
+        }
+
+        static IEnumerable<string> Wrap(string line, int columns)
+        {
+            StringBuilder part = new StringBuilder();
+            int used = 0;
+            foreach (char c in line)
+            {
+                int width = c >= '\u2E80' ? 2 : 1;
+                if (used + width > columns && part.Length > 0)
+                {
+                    yield return part.ToString();
+                    part.Clear();
+                    used = 0;
+                }
+                part.Append(c);
+                used += width;
+            }
+            yield return part.ToString();
         }
     }
 
