@@ -28,16 +28,21 @@ namespace Example
             isPrintParameter.takePrintSize = Ini.ReadIniData("isPrintParameter", "takePrintSize", "", PosIni);
         }
 
+        public static void PrintSaleOrder(string orderId)
+        {
+            SaleOrderTemp report = new SaleOrderTemp(orderId);
+            report.PrinterName = Ini.ReadIniData("System", "posPrintName", "", PosIni).Trim();
+            report.CreateDocument();
+            report.PrintingSystem.ShowMarginsWarning = false;
+            new ReportPrintTool(report).Print();
+        }
+
         static void Main(string[] args)
         {
             Login();
             if (args[0] == "SaleOrderTemp")
             {
-                SaleOrderTemp report = new SaleOrderTemp(args[1]);
-                report.PrinterName = Ini.ReadIniData("System", "posPrintName", "", PosIni).Trim();
-                report.CreateDocument();
-                report.PrintingSystem.ShowMarginsWarning = false;
-                new ReportPrintTool(report).Print();
+                PrintSaleOrder(args[1]);
                 return;
             }
             MethodInfo method = typeof(Run).GetMethod(args[0]);
