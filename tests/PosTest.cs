@@ -21,11 +21,16 @@ namespace PosPrintTemplate.Tests
             Example.Program.Login();
         }
 
-        protected static void Sql(string sql)
+        /// <summary>Runs the SQL with the values of $1, $2...</summary>
+        protected static void Sql(string sql, params object[] values)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(PosCommons.OperateIniFile.OperateIniFile.ReadIniData("DataBase", "connectionString", "", "pos.ini")))
             using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
             {
+                foreach (object value in values)
+                {
+                    command.Parameters.Add(new NpgsqlParameter { Value = value });
+                }
                 connection.Open();
                 command.ExecuteNonQuery();
             }
@@ -37,7 +42,7 @@ namespace PosPrintTemplate.Tests
             Sql("DELETE FROM PRODUCT_STORE WHERE PRODUCT_STORE_ID = 'S001'");
             if (title != null)
             {
-                Sql("INSERT INTO PRODUCT_STORE VALUES ('S001', '青禾食品一店', '" + title + "', '" + ad + "', '" + ad1 + "')");
+                Sql("INSERT INTO PRODUCT_STORE VALUES ('S001', '青禾食品一店', $1, $2, $3)", title, ad, ad1);
             }
         }
 
