@@ -31,7 +31,7 @@ namespace Example
         public static void PrintSaleOrder(string orderId)
         {
             SaleOrderTemp report = new SaleOrderTemp(orderId);
-            report.PrinterName = Ini.ReadIniData("System", "posPrintName", "", PosIni).Trim();
+            report.PrinterName = PosCommons.CommonMethod.SystemCommon.getStringSystemParam("posPrintName").Trim();
             report.CreateDocument();
             report.PrintingSystem.ShowMarginsWarning = false;
             new ReportPrintTool(report).Print();
