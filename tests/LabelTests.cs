@@ -4,14 +4,6 @@ namespace PosPrintTemplate.Tests
 {
     public class LabelTests : PosTest
     {
-        readonly Run run;
-
-        /// <summary>Run reads the label printer at its creation, so it is made after the login.</summary>
-        public LabelTests()
-        {
-            run = new Run();
-        }
-
         [Fact]
         public void SaleOrderExternalPrint_PrintsTheLabelUnturned()
         {

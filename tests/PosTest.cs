@@ -21,6 +21,17 @@ namespace PosPrintTemplate.Tests
             Example.Program.Login();
         }
 
+        /// <summary>
+        /// Run reads the label printer at its creation, so it is made here, after the login, and
+        /// not in a field initializer of a test class, which runs before it.
+        /// </summary>
+        protected readonly Run run;
+
+        protected PosTest()
+        {
+            run = new Run();
+        }
+
         /// <summary>Runs the SQL with the values of $1, $2...</summary>
         protected static void Sql(string sql, params object[] values)
         {

@@ -6,14 +6,6 @@ namespace PosPrintTemplate.Tests
 {
     public class ReceiptTests : PosTest
     {
-        readonly Run run;
-
-        /// <summary>Run reads the label printer at its creation, so it is made after the login.</summary>
-        public ReceiptTests()
-        {
-            run = new Run();
-        }
-
         [Fact]
         public void SaleOrderPrint_PrintsTheStoreTitleBodyAndFooters()
         {

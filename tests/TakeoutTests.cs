@@ -6,13 +6,6 @@ namespace PosPrintTemplate.Tests
 {
     public class TakeoutTests : PosTest
     {
-        readonly Run run;
-
-        /// <summary>Run reads the label printer at its creation, so it is made after the login.</summary>
-        public TakeoutTests()
-        {
-            run = new Run();
-        }
         readonly Dictionary<string, Object> order = new Dictionary<string, Object> { { "订单号", "T1001" }, { "地址", "上海路1号" }, { "金额", 35.5m } };
 
         [Fact]
