@@ -5,7 +5,6 @@ using PosPrintTemplate.BLL;
 using PosPrintTemplate.Template;
 using System;
 using System.Collections.Generic;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Text;
 
@@ -169,7 +168,6 @@ namespace PosPrintTemplate
                     // PrinterName is set to the driver name from pos.ini. An empty name leaves the
                     // report on the system default printer.
                     xt.PrinterName = posPrintName.Trim();
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     // The margins warning is turned off after the document is built and before
@@ -182,7 +180,6 @@ namespace PosPrintTemplate
                     SaleTemp xt = new SaleTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -242,7 +239,6 @@ namespace PosPrintTemplate
                     NewSaleTemp58 xt = new NewSaleTemp58();
                     ReportPrintTool tool = new ReportPrintTool(xt);
                     xt.PrinterName = posPrintName.Trim();
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -253,7 +249,6 @@ namespace PosPrintTemplate
                     NewSaleTemp xt = new NewSaleTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -336,7 +331,6 @@ namespace PosPrintTemplate
                     ReturnTemp58 xt = new ReturnTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -347,7 +341,6 @@ namespace PosPrintTemplate
                     ReturnTemp xt = new ReturnTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -386,7 +379,6 @@ namespace PosPrintTemplate
                     StocktakingTemp58 xt = new StocktakingTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -397,7 +389,6 @@ namespace PosPrintTemplate
                     StocktakingTemp xt = new StocktakingTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -432,7 +423,6 @@ namespace PosPrintTemplate
                     StocktakingTemp58 xt = new StocktakingTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -443,7 +433,6 @@ namespace PosPrintTemplate
                     StocktakingTemp xt = new StocktakingTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -478,7 +467,6 @@ namespace PosPrintTemplate
                     StocktakingTemp58 xt = new StocktakingTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -489,7 +477,6 @@ namespace PosPrintTemplate
                     StocktakingTemp xt = new StocktakingTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -525,7 +512,6 @@ namespace PosPrintTemplate
                     CheckoutTemp58 xt = new CheckoutTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -536,7 +522,6 @@ namespace PosPrintTemplate
                     CheckoutTemp xt = new CheckoutTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -571,7 +556,6 @@ namespace PosPrintTemplate
                     ReceiveGoodsTemp58 xt = new ReceiveGoodsTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -582,7 +566,6 @@ namespace PosPrintTemplate
                     ReceiveGoodsTemp xt = new ReceiveGoodsTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -617,7 +600,6 @@ namespace PosPrintTemplate
                     SalesVolumeTemp58 xt = new SalesVolumeTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -628,7 +610,6 @@ namespace PosPrintTemplate
                     SalesVolumeTemp xt = new SalesVolumeTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -663,7 +644,6 @@ namespace PosPrintTemplate
                     PaymentTemp58 xt = new PaymentTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -674,7 +654,6 @@ namespace PosPrintTemplate
                     PaymentTemp xt = new PaymentTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -709,7 +688,6 @@ namespace PosPrintTemplate
                     RechargeTemp58 xt = new RechargeTemp58();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -720,7 +698,6 @@ namespace PosPrintTemplate
                     RechargeTemp xt = new RechargeTemp();
                     xt.PrinterName = posPrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -773,7 +750,6 @@ namespace PosPrintTemplate
                     TakeOutOrderDeliverTemp58 xt = new TakeOutOrderDeliverTemp58(print);
                     xt.PrinterName = takePrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -785,7 +761,6 @@ namespace PosPrintTemplate
                     TakeOutOrderDeliverTemp xt = new TakeOutOrderDeliverTemp(print);
                     xt.PrinterName = takePrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -831,7 +806,6 @@ namespace PosPrintTemplate
                     TakeOutOrderBuyerTemp58 xt = new TakeOutOrderBuyerTemp58(print);
                     xt.PrinterName = takePrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -842,7 +816,6 @@ namespace PosPrintTemplate
                     TakeOutOrderBuyerTemp xt = new TakeOutOrderBuyerTemp(print);
                     xt.PrinterName = takePrintName.Trim();
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -879,7 +852,6 @@ namespace PosPrintTemplate
 
                     TakeOutOrderStoreTemp58 xt = new TakeOutOrderStoreTemp58(print);
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -890,7 +862,6 @@ namespace PosPrintTemplate
 
                     TakeOutOrderStoreTemp xt = new TakeOutOrderStoreTemp(print);
                     ReportPrintTool tool = new ReportPrintTool(xt);
-                    PrintController pc = new StandardPrintController();
 
                     xt.CreateDocument();
                     xt.PrintingSystem.ShowMarginsWarning = false;
@@ -927,7 +898,6 @@ namespace PosPrintTemplate
 
                 External xs = new External();
                 ReportPrintTool tool = new ReportPrintTool(xs);
-                PrintController pc = new StandardPrintController();
 
                 xs.CreateDocument();
                 xs.PrintingSystem.ShowMarginsWarning = false;
@@ -962,7 +932,6 @@ namespace PosPrintTemplate
 
                 External2 xs = new External2();
                 ReportPrintTool tool = new ReportPrintTool(xs);
-                PrintController pc = new StandardPrintController();
 
                 xs.CreateDocument();
                 xs.PrintingSystem.ShowMarginsWarning = false;
@@ -985,7 +954,6 @@ namespace PosPrintTemplate
                 Run.strObject = strObject;
                 TestExternal te = new TestExternal();
                 ReportPrintTool tool = new ReportPrintTool(te);
-                PrintController pc = new StandardPrintController();
 
                 te.CreateDocument();
                 te.PrintingSystem.ShowMarginsWarning = false;
@@ -1006,7 +974,6 @@ namespace PosPrintTemplate
                 Run.strObject = strObject;
                 TestExternal2 te = new TestExternal2();
                 ReportPrintTool tool = new ReportPrintTool(te);
-                PrintController pc = new StandardPrintController();
 
                 te.CreateDocument();
                 te.PrintingSystem.ShowMarginsWarning = false;
@@ -1039,7 +1006,6 @@ namespace PosPrintTemplate
                 {
                     TestSaleTemp58 test = new TestSaleTemp58();
                     ReportPrintTool tool = new ReportPrintTool(test);
-                    PrintController pc = new StandardPrintController();
 
                     test.CreateDocument();
                     test.PrintingSystem.ShowMarginsWarning = false;
@@ -1049,7 +1015,6 @@ namespace PosPrintTemplate
                 {
                     TestSaleTemp78 test = new TestSaleTemp78();
                     ReportPrintTool tool = new ReportPrintTool(test);
-                    PrintController pc = new StandardPrintController();
 
                     test.CreateDocument();
                     test.PrintingSystem.ShowMarginsWarning = false;
@@ -1085,7 +1050,6 @@ namespace PosPrintTemplate
                 Labeling la = new Labeling();
                 la.PrinterName = tbPrintName.Trim();
                 ReportPrintTool tool = new ReportPrintTool(la);
-                PrintController pc = new StandardPrintController();
 
                 la.CreateDocument();
                 la.PrintingSystem.ShowMarginsWarning = false;
@@ -1121,7 +1085,6 @@ namespace PosPrintTemplate
                 Labeling2 la = new Labeling2();
                 la.PrinterName = tbPrintName.Trim();
                 ReportPrintTool tool = new ReportPrintTool(la);
-                PrintController pc = new StandardPrintController();
 
                 la.CreateDocument();
                 la.PrintingSystem.ShowMarginsWarning = false;
@@ -1159,7 +1122,6 @@ namespace PosPrintTemplate
                 TakeoutTemp ta = new TakeoutTemp();
                 ta.PrinterName = tbPrintName.Trim();
                 ReportPrintTool tool = new ReportPrintTool(ta);
-                PrintController pc = new StandardPrintController();
 
                 ta.CreateDocument();
                 ta.PrintingSystem.ShowMarginsWarning = false;
@@ -1194,7 +1156,6 @@ namespace PosPrintTemplate
                 TakeoutTemp2 ta = new TakeoutTemp2();
                 ta.PrinterName = tbPrintName.Trim();
                 ReportPrintTool tool = new ReportPrintTool(ta);
-                PrintController pc = new StandardPrintController();
 
                 ta.CreateDocument();
                 ta.PrintingSystem.ShowMarginsWarning = false;
