@@ -75,13 +75,11 @@ namespace PosPrintTemplate
             return stamp.ToString();
         }
 
-        /// <summary>
-        /// tbPrintName is an instance field, so each new Run reads the label printer setting again.
-        /// A missing setting falls back to the name "1".
-        /// </summary>
         NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         /// <summary>
         /// 标签打印机名称
+        /// tbPrintName is an instance field, so each new Run reads the label printer setting again.
+        /// A missing setting falls back to the name "1".
         /// </summary>
         string tbPrintName = string.IsNullOrEmpty(PosCommons.Model.UserModel.isPrintParameter.tbPrintName) ? "1" : PosCommons.Model.UserModel.isPrintParameter.tbPrintName;
 
