@@ -9,11 +9,11 @@ namespace PosPrintTemplate.Template {
             InitializeComponent();
             // Seasoning is printed only when a taste is also set; seasoning without a taste falls
             // through to the plain name-and-quantity form.
-            if (Run.seasoningStr != null && Run.seasoningStr.ToString() != "" && Run.tasteStr != null && Run.tasteStr.ToString() != "") {
+            if (Run.seasoningStr != null && Run.seasoningStr != "" && Run.tasteStr != null && Run.tasteStr != "") {
                 this.xr1.Text = Run.productNameStr + "(*" + Run.saleNumStr + ")(" + Run.tasteStr + ")加(" + Run.seasoningStr + ")";
             }
             else {
-                if (Run.tasteStr != null && Run.tasteStr.ToString() != "") {
+                if (Run.tasteStr != null && Run.tasteStr != "") {
                     this.xr1.Text = Run.productNameStr + "(*" + Run.saleNumStr + ")(" + Run.tasteStr + ")";
                 }
                 else

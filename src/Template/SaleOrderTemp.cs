@@ -127,7 +127,7 @@ namespace PosPrintTemplate.Template
                 // The column holds quantity or weight, so three decimals are kept. For example,
                 // 0.5 prints as "0.500".
                 xrTableCell7.DataBindings.Add("Text", items, "QUANTITY", "{0:f3}");
-                xrTableCell8.DataBindings.Add("Text", items, "REBATE_AMOUNT", "{0:f2}"); ;
+                xrTableCell8.DataBindings.Add("Text", items, "REBATE_AMOUNT", "{0:f2}");
                 // Setting DataSource makes the Detail band repeat once per item. The bindings
                 // above look up item properties by name, so renaming a model property leaves its
                 // cell blank.
