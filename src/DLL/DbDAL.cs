@@ -23,13 +23,11 @@ namespace PosPrintTemplate.DLL
             ReturnBaseModel returnModel = new ReturnBaseModel();
             try
             {
-                System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                // Single quotes are doubled and a null id becomes empty, so the id stays inside
-                // the string literal.
-                sb.Append("SELECT PRINT_TITLE,PRINT_AD,PRINT_AD1 FROM PRODUCT_STORE WHERE PRODUCT_STORE_ID = '" + (storeId ?? string.Empty).Replace("'", "''") + "'");
                 PosCommons.Database.DataBase db = new PosCommons.Database.DataBase();
-                // Any failure here, including no row for the store, falls to the catch below.
-                DataRow dataRow= db.GetDataRow(sb.ToString());
+                // Single quotes are doubled and a null id becomes empty, so the id stays inside
+                // the string literal. Any failure here, including no row for the store, falls to
+                // the catch below.
+                DataRow dataRow= db.GetDataRow("SELECT PRINT_TITLE,PRINT_AD,PRINT_AD1 FROM PRODUCT_STORE WHERE PRODUCT_STORE_ID = '" + (storeId ?? string.Empty).Replace("'", "''") + "'");
                 // The ref outputs are assigned in order, so an error partway leaves earlier ones
                 // set and later ones unchanged.
                 message = dataRow["PRINT_AD"].ToString();
